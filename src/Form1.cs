@@ -124,8 +124,16 @@ namespace puanlama {
             else
                 return 0;
         }
+        /// <summary>
+        /// The placing is 1 + the number of people with a higher total, so equal totals share it.
+        /// </summary>
         private string derecehesapla(int toplampuan) {
-            return "*";
+            int derece = 1;
+            for (int i = 0; i < dt_kisiler.Rows.Count; i++) {
+                if (puantoplamihesapla((int)dt_kisiler.Rows[i]["id"]) > toplampuan)
+                    derece++;
+            }
+            return derece.ToString();
         }
     }
 }

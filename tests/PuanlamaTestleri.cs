@@ -75,13 +75,17 @@ namespace puanlama.Tests {
         [Fact]
         public void AnaPencereToplamlariListeler() {
             hazirla();
+            calistir("insert into kisiler(id,isimler) values(4,@p0),(5,@p1);", "Can", "Deniz");  // Deniz'in puanı yok
             puanekle(1, 2, 1, 3);   // Ali: 3 x 5
             puanekle(2, 2, 2, 2);   // Ali: 2 x 10
             puanekle(3, 1, 2, 4);   // Zeynep: 4 x 10
             puanekle(4, 1, 99, 7);  // bilinmeyen puan türü
+            puanekle(5, 3, 1, 7);   // Mehmet: 7 x 5
+            puanekle(6, 4, 1, 1);   // Can: 1 x 5
             using (Form1 f = anapencere()) {
-                Assert.Equal(new[] { "Ali", "Zeynep" }, liste(f, "lisim"));
-                Assert.Equal(new[] { "35", "40" }, liste(f, "lpuan"));
+                Assert.Equal(new[] { "Ali", "Can", "Mehmet", "Zeynep" }, liste(f, "lisim"));
+                Assert.Equal(new[] { "35", "5", "35", "40" }, liste(f, "lpuan"));
+                Assert.Equal(new[] { "2", "4", "2", "1" }, liste(f, "lderece"));
             }
         }
 
