@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -12,6 +13,7 @@ namespace puanlama {
         private DataTable dt_katsayilar;
         private DataTable dt_kisiler;
         private DataTable dt_puanlar;
+        private List<int> puansatirlari = new List<int>(); // listelenen her kaydın dt_puanlar satırı
 
         /// <summary>
         /// Takes the main window's adapters in the order categories, people, scores. Writes go
@@ -51,7 +53,8 @@ namespace puanlama {
         }
         /// <summary>
         /// Names and categories must load first, because each score row is looked up in dt_kisiler
-        /// and dt_katsayilar. Rows whose person or category is not found are not listed.
+        /// and dt_katsayilar. Rows whose person or category is not found are not listed, so
+        /// puansatirlari keeps the dt_puanlar row of each listed entry.
         /// </summary>
         private void listedoldur() {
             isimdoldur();
@@ -59,6 +62,7 @@ namespace puanlama {
             lisim.Items.Clear();
             lpuanturu.Items.Clear();
             ladet.Items.Clear();
+            puansatirlari.Clear();
             try {
                 dt_puanlar = new DataTable();
                 da_puanlar.Fill(dt_puanlar);
@@ -70,6 +74,7 @@ namespace puanlama {
                         lisim.Items.Add(rowkisi["isimler"]);
                         lpuanturu.Items.Add(rowkatsayi["adi"]);
                         ladet.Items.Add(dt_puanlar.Rows[i]["miktar"]);
+                        puansatirlari.Add(i);
                     }
                 }
             } catch { }
@@ -114,7 +119,7 @@ namespace puanlama {
                 try {
                     // Delete only marks the row. Update then runs the delete command with that
                     // row's id.
-                    dt_puanlar.Rows[x].Delete();
+                    dt_puanlar.Rows[puansatirlari[x]].Delete();
                     da_puanlar.Update(dt_puanlar);
                 } catch { }
                 listedoldur();

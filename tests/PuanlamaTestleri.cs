@@ -131,6 +131,7 @@ namespace puanlama.Tests {
         public void SilSeciliKaydiSiler() {
             hazirla();
             puanekle(1, 1, 1, 3);  // Zeynep
+            puanekle(2, 99, 1, 8); // kişisi yok: listelenmez
             puanekle(3, 2, 1, 1);  // Ali
             using (Form1 f = anapencere()) {
                 diyalogda(f, d => {
@@ -140,7 +141,7 @@ namespace puanlama.Tests {
                 });
             }
             Assert.Equal(0, say("select count(*) from puanlar where id=3"));
-            Assert.Equal(1, say("select count(*) from puanlar"));
+            Assert.Equal(2, say("select count(*) from puanlar"));
         }
     }
 }
