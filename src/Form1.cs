@@ -50,6 +50,7 @@ namespace puanlama {
         private void bpuanlama_Click(object sender, EventArgs e) {
             fpuanlama pnl = new fpuanlama(da_katsayilar, da_kisiler, da_puanlar);
             pnl.ShowDialog();
+            pnl.Dispose();
             // Reloads after the modal dialog closes so that changes made there appear here.
             listedoldur();
         }
@@ -57,19 +58,19 @@ namespace puanlama {
             try {
                 dt_kisiler = new DataTable();
                 da_kisiler.Fill(dt_kisiler);
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void katsayilarigetir() {
             try {
                 dt_katsayilar = new DataTable();
                 da_katsayilar.Fill(dt_katsayilar);
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void puanlarigetir() {
             try {
                 dt_puanlar = new DataTable();
                 da_puanlar.Fill(dt_puanlar);
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
 
         }
 

@@ -36,7 +36,7 @@ namespace puanlama {
                 for (int i = 0; i < eleman; i++) {
                     cisim.Items.Add(dt_kisiler.Rows[i]["isimler"]);
                 }
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
             cisim.Text = "Seçiniz";
         }
         private void puanturudoldur() {
@@ -48,7 +48,7 @@ namespace puanlama {
                 for (int i = 0; i < eleman; i++) {
                     cpuanturu.Items.Add(dt_katsayilar.Rows[i]["adi"]);
                 }
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
             cpuanturu.Text = "Seçiniz";
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace puanlama {
                         puansatirlari.Add(i);
                     }
                 }
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// Returns the first row with a matching id, or null when there is none.
@@ -107,7 +107,7 @@ namespace puanlama {
                     // Update sends the added row through the insert command. The reload that
                     // follows lists what is stored.
                     da_puanlar.Update(dt_puanlar);                    
-                } catch { }
+                } catch (Exception ex) { MessageBox.Show(ex.Message); }
                 tadet.Clear();
                 listedoldur();
             } 
@@ -121,7 +121,7 @@ namespace puanlama {
                     // row's id.
                     dt_puanlar.Rows[puansatirlari[x]].Delete();
                     da_puanlar.Update(dt_puanlar);
-                } catch { }
+                } catch (Exception ex) { MessageBox.Show(ex.Message); }
                 listedoldur();
             }
         }

@@ -65,6 +65,20 @@ namespace puanlama.Tests {
             tikla(f, "bpuanlama");
             if (hata != null) throw hata;
         }
+        // islem sırasında açılan ileti kutusunu kapatır; kutu açıldıysa true döner.
+        static bool iletiacilir(Action islem) {
+            bool acildi = false;
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += (s, e) => {
+                Form k = Application.OpenForms.Cast<Form>().FirstOrDefault(x => !(x is Form1) && !(x is fpuanlama));
+                if (k != null) { acildi = true; k.Close(); }
+            };
+            t.Start();
+            islem();
+            t.Stop();
+            return acildi;
+        }
         static void ekle(Form d, int kisi, int puanturu, string adet) {
             ((ComboBox)d.Controls["cisim"]).SelectedIndex = kisi;
             ((ComboBox)d.Controls["cpuanturu"]).SelectedIndex = puanturu;
@@ -117,6 +131,11 @@ namespace puanlama.Tests {
                     d.Controls["tadet"].Text = "3";
                     tikla(d, "bekle");     // kişi seçilmedi
                     Assert.Equal(0, say("select count(*) from puanlar"));
+                    // veritabanı kaydı reddederse ileti kutusu açılır
+                    calistir("alter table puanlar add constraint eksiyok check (miktar >= 0);");
+                    bool acildi = iletiacilir(() => ekle(d, 2, 1, "-1"));
+                    calistir("alter table puanlar drop constraint eksiyok;");
+                    Assert.True(acildi);
                     ekle(d, 2, 1, "3");    // Zeynep, Proje, 3
                     Assert.Equal(new[] { "Zeynep" }, liste(d, "lisim"));
                     Assert.Equal(new[] { "Proje" }, liste(d, "lpuanturu"));
