@@ -109,9 +109,9 @@ namespace puanlama {
             DataRow[] satirlar = dt_puanlar.Select("kisiid=" + kisiid);
             for (int i=0; i < satirlar.Length;i++) {
                 int miktar = (int)satirlar[i]["miktar"];
-                int katsayi = (int)satirlar[i]["puanturu"];
-                int puan = katsayibul(katsayi);
-                toplampuan += miktar * puan;
+                int puanturu = (int)satirlar[i]["puanturu"];
+                int katsayi = katsayibul(puanturu);
+                toplampuan += miktar * katsayi;
             }
             return toplampuan;
         }
