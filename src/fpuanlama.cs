@@ -19,11 +19,11 @@ namespace puanlama {
         /// Takes the main window's adapters in the order categories, people, scores. Writes go
         /// through the shared da_puanlar.
         /// </summary>
-        public fpuanlama(MySqlDataAdapter _da1, MySqlDataAdapter _da2, MySqlDataAdapter _da3) {
+        public fpuanlama(MySqlDataAdapter _da_katsayilar, MySqlDataAdapter _da_kisiler, MySqlDataAdapter _da_puanlar) {
             InitializeComponent();
-            da_katsayilar = _da1;
-            da_kisiler = _da2;
-            da_puanlar = _da3;
+            da_katsayilar = _da_katsayilar;
+            da_kisiler = _da_kisiler;
+            da_puanlar = _da_puanlar;
             listedoldur();
          }
 
