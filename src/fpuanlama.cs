@@ -100,8 +100,8 @@ namespace puanlama {
             if((int.TryParse(tadet.Text,out adet)) && (kisix>-1) && (katsayix>-1)) {
                 try {
                     DataRow row = dt_puanlar.NewRow();
-                    row["kisiid"] = (int)dt_kisiler.Rows[kisix]["id"];
-                    row["puanturu"] = (int)dt_katsayilar.Rows[katsayix]["id"];
+                    row["kisiid"] = dt_kisiler.Rows[kisix]["id"];
+                    row["puanturu"] = dt_katsayilar.Rows[katsayix]["id"];
                     row["miktar"] = adet;
                     dt_puanlar.Rows.Add(row);
                     // Update sends the added row through the insert command. The reload that
